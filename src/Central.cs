@@ -22,9 +22,9 @@ namespace HydraulicLiftsProgram
             PwrNt = new Forms.PowerUnit(this);
             bmpr = new Forms.Βumper(this);
 
-            // The database is opened from a fixed absolute path, and the passengers table is read
-            // once more on every selection change.
-            this.dedomena = new Other.SQLiteDatabase(@"C:\HydraulicLiftsProgram\HydraulicLiftsProgram\Resources\hydraulic_lift.s3db");
+            // The database is opened from the Resources folder beside the program, and the
+            // passengers table is read once more on every selection change.
+            this.dedomena = new Other.SQLiteDatabase(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources", "hydraulic_lift.s3db"));
           DataTable data = this.dedomena.SQLReturnDataTable(this.dedomena, "passengers");
             this.cmbarit8mos_epibatwn.DataSource = data;
             this.cmbarit8mos_epibatwn.DisplayMember = "ArithmosEpibaton";
@@ -345,7 +345,7 @@ namespace HydraulicLiftsProgram
 
             // The report always goes to the same temp file name, so each run replaces the previous
             // report.
-            string tempPath = string.Format("{0}\\{1}", Path.GetTempPath(), "testhtm.htm");
+            string tempPath = Path.Combine(Path.GetTempPath(), "testhtm.htm");
          
             bodyHtml = Other.htmlFunctions.PreambleUnicode("Ανάπτυξη Προγράμματος Υπολογισμού Υδραυλικού ανελκυστήρα");
             bodyHtml += "<h6> Παπαδόπουλος Νίκος ΑΜ : 0000 </h6>";
@@ -382,8 +382,8 @@ namespace HydraulicLiftsProgram
             // become part of the markup.
             File.WriteAllText(tempPath, bodyHtml);
 
-            // This opens the file with the program the shell associates with .htm files.
-            Process.Start(tempPath);
+            // This opens the file with the desktop's viewer for .htm files.
+            Process.Start("xdg-open", "\"" + tempPath + "\"");
         }
 
         private string prepareTableOfContents()

@@ -34,9 +34,8 @@ namespace HydraulicLiftsProgram.Forms
         {
             InitializeComponent();
             this.drv_cntrl = kentriki;
-            // The database path is absolute, so the file must exist at this location on every
-            // machine.
-            DataDrivers = new SQLiteDatabase(@"C:\HydraulicLiftsProgram\HydraulicLiftsProgram\Resources\hydraulic_lift.s3db");
+            // The database is read from the Resources folder beside the program.
+            DataDrivers = new SQLiteDatabase(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources", "hydraulic_lift.s3db"));
 
             //ADDING INFOS TO CBB_EPILOGIODHGON (DRIVERS CHOICE)
             DataTable dt1 = DataDrivers.SQLReturnDataTable(DataDrivers, "Drivers");

@@ -1,6 +1,5 @@
 using System.Data.SQLite;
 using System.Windows.Forms;
-using HydraulicLiftsProgram.Windows;
 using HydraulicLiftsProgram.Other;
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SQLite;
 using System.Windows.Forms;
-using HydraulicLiftsProgram.Windows;
 using HydraulicLiftsProgram.Other;
 
 

@@ -46,9 +46,9 @@ namespace HydraulicLiftsProgram.Forms
         {
             InitializeComponent();
             cntrl = kentriki;
-            // The catalogue is read from a fixed absolute path, so the form cannot be built when
-            // the file is elsewhere.
-            dedomena = new SQLiteDatabase(@"C:\HydraulicLiftsProgram\HydraulicLiftsProgram\Resources\hydraulic_lift.s3db");
+            // The catalogue is read from the Resources folder beside the program, so the form
+            // cannot be built when the file is missing there.
+            dedomena = new SQLiteDatabase(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources", "hydraulic_lift.s3db"));
             DataTable dt = dedomena.SQLReturnDataTable(dedomena, "PistonCylinder");
             cmbEpiloghEmbolou.DataSource = dt;
             cmbEpiloghEmbolou.DisplayMember = "TYPE";
@@ -202,6 +202,8 @@ namespace HydraulicLiftsProgram.Forms
                         // buckling that the report lists.
                         double Fsep = Math.Round(MetroElastikothtas * Math.Pow(Math.PI, 2) * Rop * 10000 / (Math.Pow(MikosLugismou2, 2) * 2), 2);
 
+                        double epifaneiaPiesis = double.Parse(dt.Rows[i]["PressureSurface_Ae_cm2"].ToString());
+                        EpifaneiaEmbolou = epifaneiaPiesis;
                         // λ = 100 is the boundary between the two critical-load formulas. The
                         // se1/se2 strings only label the branch in the report.
                         if (lamda >= 100)
@@ -216,8 +218,6 @@ namespace HydraulicLiftsProgram.Forms
                             se2 = " < 100 ";
                             tbKrisimoFortioLugismou.Text = (((EpifaneiaEmbolou / 2) * (161200 * (Math.Pow((lamda / 100), 2))))).ToString();
                         }
-                        double epifaneiaPiesis = double.Parse(dt.Rows[i]["PressureSurface_Ae_cm2"].ToString());
-                        EpifaneiaEmbolou = epifaneiaPiesis;
                         tbEpifaneiaPieshsEmbolou.Text = epifaneiaPiesis.ToString();
                         // kg × g gives newtons, and cm² × 100 gives mm², so the result is in N/mm²
                         // (MPa). This must be set before the ChangeColourInTextboxTasis calls

@@ -13,8 +13,8 @@ namespace HydraulicLiftsProgram.Forms
             InitializeComponent();
 
             cntrl = kentriki;
-            // The database path is absolute and fixed.
-            dedomena = new Other.SQLiteDatabase(@"C:\HydraulicLiftsProgram\HydraulicLiftsProgram\Resources\hydraulic_lift.s3db");
+            // The database is in the Resources folder beside the program.
+            dedomena = new Other.SQLiteDatabase(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources", "hydraulic_lift.s3db"));
 
             #region Paronozma Doxeiou
             System.Data.DataTable doxeio = dedomena.SQLReturnDataTable(dedomena, "Tank");
@@ -201,12 +201,12 @@ namespace HydraulicLiftsProgram.Forms
         private void cmbDiametrosMplok_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The plunger list is cleared on each diagram change, which empties the selection. The
-            // image is loaded from a fixed absolute path, and each diagram offers its own range of
-            // plunger numbers.
+            // image is loaded from the Resources folder beside the program, and each diagram
+            // offers its own range of plunger numbers.
             this.cmbEmbolakia.Items.Clear();
             if (cmbDiagrammataMplok.Text == "3/4''")
             {
-                pctbEpiloghMplok.Load(@"C:\HydraulicLiftsProgram\HydraulicLiftsProgram\Resources\3Per4''.jpg");
+                pctbEpiloghMplok.Load(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources", "3Per4''.jpg"));
                 cmbEmbolakia.Items.Add("01");
                 cmbEmbolakia.Items.Add("02");
                 cmbEmbolakia.Items.Add("03");
@@ -216,7 +216,7 @@ namespace HydraulicLiftsProgram.Forms
             }
             else if (cmbDiagrammataMplok.Text == "1  1/2''")
             {
-                this.pctbEpiloghMplok.Load(@"C:\HydraulicLiftsProgram\HydraulicLiftsProgram\Resources\1per0.5''_kai_2''.jpg");
+                this.pctbEpiloghMplok.Load(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources", "1per0.5''_kai_2''.jpg"));
                 cmbEmbolakia.Items.Add("0");
                 cmbEmbolakia.Items.Add("1");
                 cmbEmbolakia.Items.Add("2");
@@ -227,7 +227,7 @@ namespace HydraulicLiftsProgram.Forms
             }
             else if (cmbDiagrammataMplok.Text == "2''")
             {
-                this.pctbEpiloghMplok.Load(@"C:\HydraulicLiftsProgram\HydraulicLiftsProgram\Resources\1per0.5''_kai_2''.jpg");
+                this.pctbEpiloghMplok.Load(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources", "1per0.5''_kai_2''.jpg"));
                 cmbEmbolakia.Items.Add("0");
                 cmbEmbolakia.Items.Add("1");
                 cmbEmbolakia.Items.Add("2");
@@ -238,7 +238,7 @@ namespace HydraulicLiftsProgram.Forms
             }
             else if (cmbDiagrammataMplok.Text == "2  1/2''")
             {
-                pctbEpiloghMplok.Load(@"C:\HydraulicLiftsProgram\HydraulicLiftsProgram\Resources\2.5''.jpg");
+                pctbEpiloghMplok.Load(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources", "2.5''.jpg"));
                 cmbEmbolakia.Items.Add("8");
                 cmbEmbolakia.Items.Add("9");
                 cmbEmbolakia.Items.Add("10");

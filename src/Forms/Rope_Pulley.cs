@@ -32,7 +32,7 @@ namespace HydraulicLiftsProgram.Forms
         {
             InitializeComponent();
             cntrl = kentriki;
-            dedomena = new SQLiteDatabase("C:\\HydraulicLiftsProgram\\HydraulicLiftsProgram\\Resources\\hydraulic_lift.s3db");
+            dedomena = new SQLiteDatabase(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources", "hydraulic_lift.s3db"));
 
             DataTable dtblSurmatosxoinwn = dedomena.SQLReturnDataTable(dedomena, "WireRopeTable");
             cmbDiametrosSurmatosxoinwn.DataSource = dtblSurmatosxoinwn;
