@@ -532,7 +532,7 @@ namespace HydraulicLiftsProgram.Forms
                 }
                 else if ((Apodos1) < (Apodos2))
                 {
-                    double DeltaPapodosis = (this.MaxParoxh - this.Paroxh) * (Apodos2 - Apodos1) / (this.MaxParoxh - this.MinParoxh);
+                    double DeltaPapodosis = (this.Paroxh - this.MinParoxh) * (Apodos2 - Apodos1) / (this.MaxParoxh - this.MinParoxh);
                     this.tbapodosh.Text = Math.Round(DeltaPapodosis + Apodos1, 3).ToString();
                 }
                 else if ((Apodos1) == (Apodos2))
