@@ -114,8 +114,8 @@ namespace HydraulicLiftsProgram.Tests
             p.YpologismosEmbolouKulindrou();
         }
 
-        // btnMonadaIsxuos_Click, then the user's calculate button, diagram and plunger.
-        public void PowerStep(string diagram, string plunger)
+        // btnMonadaIsxuos_Click, then the user's speed, calculate button, diagram and plunger.
+        public void PowerStep(string diagram, string plunger, string speed = "0,63")
         {
             PowerUnit u = Power;
             Piston_Cylinder p = Ram;
@@ -126,6 +126,7 @@ namespace HydraulicLiftsProgram.Tests
             u._Anartisi = Frame.anartisi;
             u._ArithmosEmbolwn = Frame.ArithmosEmbolwn;
             u._ElaxisthStatikhPiesh = p.ElaxisthStatikhPiesh;
+            Get<TextBox>(u, "tbEpi8umitiTaxititaThalamou").Text = speed;
             Call(u, "button1_Click", null, EventArgs.Empty);
             Choose(u, "cmbDiagrammataMplok", diagram);
             Choose(u, "cmbEmbolakia", plunger);

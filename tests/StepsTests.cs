@@ -158,6 +158,21 @@ namespace HydraulicLiftsProgram.Tests
         }
 
         [Fact]
+        public void PowerUnitFixedEfficiencyWhenPressureSitsOnTheGrid()
+        {
+            Lift lift = new Lift();
+            lift.Passengers(8);
+            lift.FrameStep("1100", "1400", "ΠΛ 1:1 1Ε 630 kg", 4100);
+            lift.RamStep(4100);
+
+            lift.PowerStep("1  1/2''", "3", "0,3");
+
+            Assert.Equal(35, lift.Power._StatikiPiesi);
+            Assert.Equal(0.657, double.Parse(Lift.Get<TextBox>(lift.Power, "tbapodosh").Text));
+            Assert.Equal(5.77, double.Parse(Lift.Get<TextBox>(lift.Power, "tbApaitoumeniIsxusKinhthra").Text));
+        }
+
+        [Fact]
         public void BumpersTakeTheSmallestAndLargestLoad()
         {
             Lift lift = new Lift();

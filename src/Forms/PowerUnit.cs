@@ -543,11 +543,10 @@ namespace HydraulicLiftsProgram.Forms
                 {
                     // Reached only when a comparison fails, which means Apodos1 or Apodos2 is NaN;
                     // a fixed efficiency is used then.
-                    this.tbapodosh.Text = "0.657";
+                    this.tbapodosh.Text = (0.657).ToString();
                 }
             }
             // n is read back from the box text, so the text must parse under the current culture.
-            // The fallback "0.657" uses a dot, while the default speed "0,63" uses a comma.
             n = Double.Parse(this.tbapodosh.Text);                  
         }
 
