@@ -93,8 +93,8 @@ namespace HydraulicLiftsProgram.Forms
             }
             else
             {
-                DataTable dt = dedomena.SQLReturnDataTable(dedomena, "Frame");
-                DataRow plaisio = dt.Rows[cmbEpilogiPlaisiou.SelectedIndex];
+                // The combo holds the frame table that the constructor read.
+                DataRow plaisio = ((DataRowView)cmbEpilogiPlaisiou.SelectedItem).Row;
                 double Dx = double.Parse(tbDiastasiDx.Text);
                 double Dy = double.Parse(tbDiastasiDy.Text);
                 // Dx and Dy are in mm, the areas in m².
