@@ -6,6 +6,7 @@ namespace HydraulicLiftsProgram
     using System.Data;
     using System.Diagnostics;
     using System.IO;
+    using System.Security;
 
     public partial class Central : Form
     {
@@ -195,17 +196,25 @@ namespace HydraulicLiftsProgram
 
         private void btnSurmatosxoinaTroxalia_Click(object sender, EventArgs e)
         {
-            this.RpPll._Diadromh = double.Parse(this.tbDiadromhThalamou.Text);
-            this.RpPll._mazaplaisiou = this.frm._MazaThalamou;
-            this.RpPll._onomastikofortio = this._OnomastikoFortio;
-            this.RpPll._Anartisi = this.frm.anartisi;
-            this.RpPll.ShowDialog();
-            this.tbTroxalia.Text = this.RpPll.TroxaliaKentrikh;
-            this.tbSurmatosxoina.Text = RpPll.SurmatosxoinaKentrikh;
-
-            if (this.tbSurmatosxoina.Text != "")
+            try
             {
-                btnEmboloKulindros.Visible = true;
+                this.RpPll._Diadromh = double.Parse(this.tbDiadromhThalamou.Text);
+                this.RpPll._mazaplaisiou = this.frm._MazaThalamou;
+                this.RpPll._onomastikofortio = this._OnomastikoFortio;
+                this.RpPll._Anartisi = this.frm.anartisi;
+                this.RpPll.ShowDialog();
+                this.tbTroxalia.Text = this.RpPll.TroxaliaKentrikh;
+                this.tbSurmatosxoina.Text = RpPll.SurmatosxoinaKentrikh;
+
+                if (this.tbSurmatosxoina.Text != "")
+                {
+                    btnEmboloKulindros.Visible = true;
+                }
+            }
+
+            catch
+            {
+                MessageBox.Show("Βάλε μήκος στην Διαδρομή θαλάμου!!");
             }
         }
 
@@ -352,16 +361,16 @@ namespace HydraulicLiftsProgram
             bodyHtml += "<center><h1> Ανάπτυξη Προγράμματος <br /> Υπολογισμού Υδραυλικού ανελκυστήρα </h1></center><hr />";
             bodyHtml += "<center><h3>  ΤΕΥΧΟΣ ΥΠΟΛΟΓΙΣΜΩΝ </h3></center><hr /><br /><br /><br /><br /><br /><br />";
 
-            bodyHtml += "<br />" + this.lbErgodoths.Text + "   " + this.tbErgodoths.Text;
-            bodyHtml += "<br /><br />" + this.lbErgo.Text + "   " + this.tbErgo.Text;
-            bodyHtml += "<br /><br />" + this.lbDieuthunsh.Text + "   " + this.tbDieuthunsh.Text;
+            bodyHtml += "<br />" + this.lbErgodoths.Text + "   " + SecurityElement.Escape(this.tbErgodoths.Text);
+            bodyHtml += "<br /><br />" + this.lbErgo.Text + "   " + SecurityElement.Escape(this.tbErgo.Text);
+            bodyHtml += "<br /><br />" + this.lbDieuthunsh.Text + "   " + SecurityElement.Escape(this.tbDieuthunsh.Text);
             bodyHtml += "<br /><br />" + this.lbHmeromhnia.Text + "   " + this.dtpHmeromhnia.Text;
 
-            bodyHtml += "<br /><br />" + this.lbMelethths.Text + "<br />" + this.tbMeleththsA.Text;
-            bodyHtml += "<br />" + this.tbMeleththsB.Text;
-            bodyHtml += "<br />" + this.tbMeleththsC.Text;
-            bodyHtml += "<br /><br />" + this.lbParathrhseis.Text + "<br />" + this.tbParathrhseisA.Text;
-            bodyHtml += "<br />" + this.tbParathrhseisB.Text + "<br /><br /><br /><br /><br /><hr />";
+            bodyHtml += "<br /><br />" + this.lbMelethths.Text + "<br />" + SecurityElement.Escape(this.tbMeleththsA.Text);
+            bodyHtml += "<br />" + SecurityElement.Escape(this.tbMeleththsB.Text);
+            bodyHtml += "<br />" + SecurityElement.Escape(this.tbMeleththsC.Text);
+            bodyHtml += "<br /><br />" + this.lbParathrhseis.Text + "<br />" + SecurityElement.Escape(this.tbParathrhseisA.Text);
+            bodyHtml += "<br />" + SecurityElement.Escape(this.tbParathrhseisB.Text) + "<br /><br /><br /><br /><br /><hr />";
 
             // The table of contents links to anchors such as PLAISIO and ODHGOI. Each form's
             // HTMLtext must define the matching name for the links to work.
@@ -378,8 +387,8 @@ namespace HydraulicLiftsProgram
 
             bodyHtml += "</body></html>";
             
-            // Text goes in unescaped, so characters like < or & typed into the project fields
-            // become part of the markup.
+            // The project fields are escaped above, so characters like < or & typed into them
+            // show as text.
             File.WriteAllText(tempPath, bodyHtml);
 
             // This opens the file with the desktop's viewer for .htm files.

@@ -85,6 +85,11 @@ namespace HydraulicLiftsProgram.Tests
             Assert.Equal("2 Οδηγοί: T89/B", lift.RailStep("T89/B"));
             foreach (string anchor in new[] { "ODHGOI", "O1", "O1_1", "O1_2", "O2", "O2_1", "O2_2", "O3" })
                 Assert.Contains("<a name=\"" + anchor + "\">", lift.Drivers.HTMLtext);
+            Assert.Contains("(P + Q) / n = 5 * 9,81 * (700 + 630 ) / 2 = 32618,3 Nt", lift.Drivers.HTMLtext);
+            Assert.Contains("((32618,3 + 0 * 0) * 1,24844482446344 ) / 1570 = 25,9 MPa", lift.Drivers.HTMLtext);
+            Assert.Contains("(F<sub>k</sub> + k<sub>3</sub> * M) / Α = 146,9 + ((32618,3 + 0 * 0 ) / 1570) = 167,7 MPa", lift.Drivers.HTMLtext);
+            Assert.Contains("Wx : 14500 mm<sup>3</sup>", lift.Drivers.HTMLtext);
+            Assert.Contains("Wy : 11800 mm<sup>3</sup>", lift.Drivers.HTMLtext);
         }
 
         [Fact]
@@ -108,6 +113,55 @@ namespace HydraulicLiftsProgram.Tests
         }
 
         [Fact]
+        public void BucklingStressFollowsTheOmegaCurveOfEachSteel()
+        {
+            Lift lift = new Lift();
+            lift.Passengers(8);
+            lift.FrameStep("1100", "1400", "ΠΛ 1:1 1Ε 630 kg");
+            Forms.Drivers d = lift.Drivers;
+
+            // st 37 at λ 109, st 44 at λ 86 and 57, st 52 at λ 36 and 109.
+            foreach (var rail in new[] { new { Name = "T89/B", Lk = "2000", Stress = "43,6" }, new { Name = "T90/B", Lk = "1500", Stress = "33,7" }, new { Name = "T90/B", Lk = "1000", Stress = "24,9" },
+                new { Name = "T140-1/B", Lk = "1000", Stress = "9,3" }, new { Name = "T140-1/B", Lk = "3000", Stress = "21,1" } })
+            {
+                Lift.Get<TextBox>(d, "tbMikosLigismou").Text = rail.Lk;
+                lift.RailStep(rail.Name);
+                Lift.Get<RadioButton>(d, "rdbArpagh").Checked = true;
+                Lift.Get<RadioButton>(d, "rdbKatanomiFortiouX").Checked = true;
+                Assert.Equal(rail.Stress, Lift.Get<TextBox>(d, "tbTashLigismou").Text);
+            }
+        }
+
+        [Fact]
+        public void NormalUseAndLoadingChecksStandOnTheirOwnLimits()
+        {
+            Lift lift = new Lift();
+            lift.Passengers(8);
+            lift.FrameStep("1100", "1400", "ΠΛ 1:1 1Ε 630 kg");
+            lift.RailStep("T45/A");
+
+            // The safety-gear buckling with bending that fails for T45/A is no part of these checks.
+            foreach (string check in new[] { "KanonikhXrhshKATA_X", "KanonikhXrhshKATA_Y", "KanonikiXrisi" })
+            {
+                Assert.False((bool)Lift.Call(lift.Drivers, "SuskeuhArpaghsKATA_Y"));
+                Assert.True((bool)Lift.Call(lift.Drivers, check));
+            }
+
+            Lift.Get<TextBox>(lift.Drivers, "tbThesiTouThalamouYc").Text = "";
+            Assert.Throws<System.Reflection.TargetInvocationException>(() => Lift.Call(lift.Drivers, "Metablhtes"));
+
+            lift = new Lift();
+            lift.Passengers(20);
+            lift.FrameStep("1600", "2000", "ΠΛ 1:1 2Ε 1600 kg");
+            lift.RailStep("T70-1/B");
+            Lift.Get<RadioButton>(lift.Drivers, "rdbKanonikiLitourgiaFortisi").Checked = true;
+            TextBox fishplate = Lift.Get<TextBox>(lift.Drivers, "tbTasiArmokaliptras");
+            Assert.Equal("168,9", fishplate.Text);
+            Assert.Equal("165", Lift.Get<TextBox>(lift.Drivers, "tbORIOTasiArmokaliptras").Text);
+            Assert.Equal(System.Drawing.Color.Red, fishplate.ForeColor);
+        }
+
+        [Fact]
         public void RopeCountPicksRopeAndPulley()
         {
             Lift lift = new Lift();
@@ -120,6 +174,19 @@ namespace HydraulicLiftsProgram.Tests
             Assert.Equal("St 37  Διάμετρος 400 mm", lift.Ropes.TroxaliaKentrikh);
             Assert.Equal(50, lift.Ropes.BarosTroxalias);
             Assert.Equal(13.95, lift.Ropes.BarosSurmatosxoinwn);
+        }
+
+        [Fact]
+        public void PulleyAxlePastEveryMaterialNamesNone()
+        {
+            Lift lift = new Lift();
+            lift.Passengers(20);
+            lift.FrameStep("1600", "2000", "ΠΛ 2:1 1Ε 1600 kg");
+
+            lift.RopeStep("4");
+            Assert.Equal("St 44  Διάμετρος 520 mm", lift.Ropes.TroxaliaKentrikh);
+            lift.RopeStep("10");
+            Assert.Equal("n  Διάμετρος 400 mm", lift.Ropes.TroxaliaKentrikh);
         }
 
         [Fact]
@@ -141,6 +208,22 @@ namespace HydraulicLiftsProgram.Tests
         }
 
         [Fact]
+        public void RamCriticalLoadOnFirstRunAndNoRamForOverlongTravel()
+        {
+            Lift lift = new Lift();
+            lift.Passengers(8);
+            lift.FrameStep("1100", "1400", "ΠΛ 2:1 1Ε 630 kg");
+
+            lift.RamStep(3000);
+            // λ = 72,2 < 100: (A / 2) * 161200 * (λ / 100)² with A = 50,27 cm².
+            Assert.Equal("1 x  Φ80x5  1920 mm", lift.Ram.EmboloEgkatastashs);
+            Assert.Equal("2112118,702408", Lift.Get<TextBox>(lift.Ram, "tbKrisimoFortioLugismou").Text);
+
+            lift.RamStep(28000);
+            Assert.Equal("", lift.Ram.EmboloEgkatastashs);
+        }
+
+        [Fact]
         public void PowerUnitPicksPumpHoseTankAndValveBlock()
         {
             Lift lift = new Lift();
@@ -155,6 +238,10 @@ namespace HydraulicLiftsProgram.Tests
             Assert.Equal("Δ 160 - 1 1/2''", lift.Power._DoxeioSwlhnas);
             Assert.Equal("Valve 1  1/2''  No 3", lift.Power._MplokBalbidwn);
             Assert.NotNull(Lift.Get<PictureBox>(lift.Power, "pctbEpiloghMplok").Image);
+
+            KeyEventArgs keypadFive = new KeyEventArgs(Keys.NumPad5);
+            Lift.Call(lift.Power, "tbEpi8umitiTaxititaThalamou_KeyDown", Lift.Get<TextBox>(lift.Power, "tbEpi8umitiTaxititaThalamou"), keypadFive);
+            Assert.False(keypadFive.SuppressKeyPress);
         }
 
         [Fact]

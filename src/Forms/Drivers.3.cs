@@ -363,7 +363,7 @@ namespace HydraulicLiftsProgram.Forms
                 }
                 else if (labda > 85 && labda <= 115)
                 {
-                    wmega = (0.0001711 * Math.Pow(labda, 2.35)) + 1.04;
+                    wmega = (0.00001711 * Math.Pow(labda, 2.35)) + 1.04;
                 }
                 else if (labda > 115 && labda <= 250)
                 {
@@ -378,7 +378,7 @@ namespace HydraulicLiftsProgram.Forms
                 if (labda >= 20 && labda <= 60)
                 {
                     wmega2 = (0.0001292 * Math.Pow(labda, 1.89)) + 1.0;
-                    wmega1 = (0.000824 * Math.Pow(labda, 2.06)) + 1.021;
+                    wmega1 = (0.0000824 * Math.Pow(labda, 2.06)) + 1.021;
 
                     // st 44 has no curve of its own; it takes the point 7/15 of the way from the
                     // st 37 curve (wmega2) to the st 52 curve (wmega1). For example, if wmega2 =
@@ -394,8 +394,8 @@ namespace HydraulicLiftsProgram.Forms
                 }
                 else if (labda > 85 && labda <= 115)
                 {
-                    wmega2 = (0.0001711 * Math.Pow(labda, 2.35)) + 1.04;
-                    wmega1 = (0.0002447 * Math.Pow(labda, 2.36)) + 1.03;
+                    wmega2 = (0.00001711 * Math.Pow(labda, 2.35)) + 1.04;
+                    wmega1 = (0.00002447 * Math.Pow(labda, 2.36)) + 1.03;
 
                     wmega = (wmega1 - wmega2) / 15.0 * 7.0 + wmega2;
                 }
@@ -411,7 +411,7 @@ namespace HydraulicLiftsProgram.Forms
             {
                 if (labda >= 20 && labda <= 60)
                 {
-                    wmega = (0.000824 * Math.Pow(labda, 2.06)) + 1.021;
+                    wmega = (0.0000824 * Math.Pow(labda, 2.06)) + 1.021;
                 }
                 else if (labda > 60 && labda <= 85)
                 {
@@ -419,7 +419,7 @@ namespace HydraulicLiftsProgram.Forms
                 }
                 else if (labda > 85 && labda <= 115)
                 {
-                    wmega = (0.0002447 * Math.Pow(labda, 2.36)) + 1.03;
+                    wmega = (0.00002447 * Math.Pow(labda, 2.36)) + 1.03;
                 }
                 else if (labda > 115 && labda <= 250)
                 {

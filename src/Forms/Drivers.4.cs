@@ -74,8 +74,8 @@ namespace HydraulicLiftsProgram.Forms
             ChangeColourInTextboxTasis(tbTasiLigismouKaiKampshs, ArpagiTasi);
 
 
-            // The fishplate stress uses only the X-direction force Fx, and it uses c squared. The
-            // report line further down prints c without the square.
+            // The fishplate stress uses only the X-direction force Fx, and it uses c squared, as
+            // the report line further down prints it.
             double _475 = Math.Round(1.85 * fx_Nt / Math.Pow(c, 2), 1);
             tbTasiArmokaliptras.Text = _475 + "";
             ChangeColourInTextboxArmokaluptraTasis(tbTasiArmokaliptras, ArpagiTasi);
@@ -111,8 +111,8 @@ namespace HydraulicLiftsProgram.Forms
                 "<br />Θέση της μάζας του θαλάμου  xp : " + tbTheshTisMazasThalamouXp.Text + " mm\n" +
                 "<br />Θέση αιώρησης του θαλάμου xs : " + tbAiorisiThalamouXs.Text + " mm\n" +
                 "<br />Μάζα θαλάμου   P : " + tbMazaThalamou.Text + " Kgr\n" +
-                "<br />Δευτεροβάθμια ροπή αδράνειας της διατομής Wx : " + tbDeuterobathmiaRophAdraneiasKataX.Text + " mm<sup>3</sup>\n" +
-                "<br />Δευτεροβάθμια ροπή αδράνειας της διατομής Wy : " + tbDeuterobathmiaRophAdraneiasKataY.Text + " mm<sup>3</sup>\n" +
+                "<br />Δευτεροβάθμια ροπή αδράνειας της διατομής Wx : " + tbDeuterobathmiaRophAdraneiasWx.Text + " mm<sup>3</sup>\n" +
+                "<br />Δευτεροβάθμια ροπή αδράνειας της διατομής Wy : " + tbDeuterobathmiaRophAdraneiasWy.Text + " mm<sup>3</sup>\n" +
                 "<br />Επιφάνεια διατομής του οδηγού  Α :  " + tbEpifaneiaDiatomisOdhgou.Text + " mm<sup>2</sup>\n" +
                 "<br />c : " + tbc.Text + " mm\n";
 
@@ -166,8 +166,8 @@ namespace HydraulicLiftsProgram.Forms
                 
                 // Τάση Λυγισμού
                 "<br /><br /><LI>Tάση λυγισμού <br /><br />\n" +
-                "F<sub>k</sub> = (k<sub>1</sub> * g<sub>n</sub>* (P * Q) / n = " + tbK1.Text + " * " + Gn + " * (" + tbMazaThalamou.Text + " * " + tbOnomastikoFortio.Text + " ) / " + cmbAri8mosOdigon.Text + " = " + fk_Nt + " Nt\n" +
-                "<br />σ<sub>k</sub> = ((F<sub>k</sub> * k<sub>3</sub> * M) * ω ) / Α =  ((" + fk_Nt + " * " + tbSuntelestisK3.Text + " * " + tbDunamiM.Text + ") * " + wmega + " ) / " + tbEpifaneiaDiatomisOdhgou.Text + " = " + tbTashLigismou.Text + " MPa\n" +
+                "F<sub>k</sub> = (k<sub>1</sub> * g<sub>n</sub>* (P + Q) / n = " + tbK1.Text + " * " + Gn + " * (" + tbMazaThalamou.Text + " + " + tbOnomastikoFortio.Text + " ) / " + cmbAri8mosOdigon.Text + " = " + fk_Nt + " Nt\n" +
+                "<br />σ<sub>k</sub> = ((F<sub>k</sub> + k<sub>3</sub> * M) * ω ) / Α =  ((" + fk_Nt + " + " + tbSuntelestisK3.Text + " * " + tbDunamiM.Text + ") * " + wmega + " ) / " + tbEpifaneiaDiatomisOdhgou.Text + " = " + tbTashLigismou.Text + " MPa\n" +
 
 
                 "<br /><br /><LI>Καμπτικές τάσεις<br /><br />\n" +
@@ -175,7 +175,7 @@ namespace HydraulicLiftsProgram.Forms
 
                 // Τάση σε κάμψη και θλίψη
                 "<br /><br /><LI>Τάση σε κάμψη και θλίψη<br /><br />\n" +
-                "σ = σ<sub>m</sub> + (F<sub>k</sub> * k<sub>3</sub> * M) / Α = " + tbKamptikesTasis.Text + " + ((" + fk_Nt + " * " + tbSuntelestisK3.Text + " * " + tbDunamiM.Text + " ) / " + tbEpifaneiaDiatomisOdhgou.Text + ") = " +
+                "σ = σ<sub>m</sub> + (F<sub>k</sub> + k<sub>3</sub> * M) / Α = " + tbKamptikesTasis.Text + " + ((" + fk_Nt + " + " + tbSuntelestisK3.Text + " * " + tbDunamiM.Text + " ) / " + tbEpifaneiaDiatomisOdhgou.Text + ") = " +
                     tbTashKampshsKaiThlipsis.Text + " MPa\n" +
 
                 // Τάση σε κάμψη και λυγισμό
@@ -185,7 +185,7 @@ namespace HydraulicLiftsProgram.Forms
 
                 // Τάση στην αρμοκαλύπτρα 
                 "<br /><br /><LI>Tάση στην αρμοκαλύπτρα<br /><br />\n" +
-                "σ<sub>F</sub> = ( 1,85 * F<sub>x</sub> ) / c<sup>2</sup> =  ( 1,85 * " + fx_Nt + ") / " + tbc.Text + " = " + tbTasiArmokaliptras.Text + " MPa" +
+                "σ<sub>F</sub> = ( 1,85 * F<sub>x</sub> ) / c<sup>2</sup> =  ( 1,85 * " + fx_Nt + ") / " + tbc.Text + "<sup>2</sup> = " + tbTasiArmokaliptras.Text + " MPa" +
                 "</OL>\n";
 
 

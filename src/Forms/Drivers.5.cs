@@ -80,7 +80,7 @@ namespace HydraulicLiftsProgram.Forms
             ChangeColourInTextboxTasis(tbKamptikesTasis, XrisiTasi);
 
             // Adds the axial term k3*M/A to the bending stress. In normal use there is no guide
-            // force F_k in this sum, although the report formula prints F_k.
+            // force F_k in this sum.
             double TasiKampshsThlipsis = TasiKampshs + (k3 * M) / A;          
             TasiKampshsThlipsis = Math.Round(TasiKampshsThlipsis, 1);
             tbTashKampshsKaiThlipsis.Text = TasiKampshsThlipsis.ToString();
@@ -93,9 +93,10 @@ namespace HydraulicLiftsProgram.Forms
             lbMPaLigismouKaiKampsis.Visible = false;
             tbORIOTasiLigismouKaiKampshs.Visible = false;
             lbMikroteroLigismoKampshs.Visible = false;
+            tbTashLigismou.ForeColor = tbTasiLigismouKaiKampshs.ForeColor = SystemColors.ControlText;
 
             // Fishplate stress uses F_x only, over c squared. For example, F_x = 196.2 and c = 10
-            // give 1.85*196.2/100 ≈ 3.6 MPa. The report prints c, not c².
+            // give 1.85*196.2/100 ≈ 3.6 MPa.
             double TasiArmokaluptras = (1.85 * F_x)/Math.Pow(c, 2);
             TasiArmokaluptras = Math.Round(TasiArmokaluptras, 1);
             tbTasiArmokaliptras.Text = TasiArmokaluptras.ToString();
@@ -120,8 +121,8 @@ namespace HydraulicLiftsProgram.Forms
             #endregion
 
             // The report text is added only when the normal-use radio button is not checked. The
-            // formulas in the text say k1 and leave out _xs and ys, while the calculation above
-            // uses k2 and the offsets from the suspension point.
+            // formulas in the text leave out _xs and ys, while the calculation above uses the
+            // offsets from the suspension point.
             if (rdbKanonikiXrisi.Checked == false)
             {
                 HTMLtext += htmlFunctions.PrepareHeading("Έλεγχος οδηγών σε λειτουργία σε κανονική χρήση<br />", 2, "O2", true);
@@ -132,14 +133,14 @@ namespace HydraulicLiftsProgram.Forms
                 HTMLtext += "<br />Θέση ονομαστικού φορτίου x<sub>Q</sub> :" + tbThesiOnomastikouFortiou_xQ.Text + " mm\n";
                 HTMLtext += "<OL TYPE=i START=i>";
                 HTMLtext += "<br /><br /><LI>Tάση κάμψης ως πρός Χ<br /><br />\n";
-                HTMLtext += "F<sub>x</sub> =  (k<sub>1</sub> * g<sub>n</sub> * (Q * x<sub>Q</sub> + P * x<sub>p</sub>)) / (n*h) = ( " + tbK1.Text +
+                HTMLtext += "F<sub>x</sub> =  (k<sub>2</sub> * g<sub>n</sub> * (Q * x<sub>Q</sub> + P * x<sub>p</sub>)) / (n*h) = ( " + k2 +
                     " * " + Gn + " * ( " + tbOnomastikoFortio.Text + " * " + tbThesiOnomastikouFortiou_xQ.Text + " + " + tbMazaThalamou.Text + " * " + tbTheshTisMazasThalamouXp.Text +
                     " )) / ( " + cmbAri8mosOdigon.Text + " * " + tbApostsiPedilonOdigon_h.Text + " ) = " + F_x + " Nt\n";
                 HTMLtext += "<br />M<sub>y</sub>= ( 3 * F<sub>x</sub> * l<sub>k</sub> ) / 16 =( 3 * " + F_x + " * " + tbMikosLigismou.Text + " ) / 16 = " + M_yTasi + " Ntmm\n";
                 HTMLtext += "<br />σy = Μy / Wy =  " + M_yTasi + " / " + Wy + " = " + tbTashKampshsX.Text + " MPa\n";
                 // ----------- y
                 HTMLtext += "<br /><br /><LI>Tάση κάμψης ως πρός Y<br /><br />\n";
-                HTMLtext += "F<sub>y</sub> =  (k<sub>1</sub>*g<sub>n</sub>* (Q * y<sub>Q</sub> + P * y<sub>p</sub>)) / ((n/2)*h)) = ( " + tbK1.Text +
+                HTMLtext += "F<sub>y</sub> =  (k<sub>2</sub>*g<sub>n</sub>* (Q * y<sub>Q</sub> + P * y<sub>p</sub>)) / ((n/2)*h)) = ( " + k2 +
                     " * " + Gn + " * ( " + tbOnomastikoFortio.Text + " * " + tbThesiOnomastikouFortiou_yQ.Text + " + " + tbMazaThalamou.Text + " * " + tbThesiTisMazasTouThalamouYp.Text +
                     " )) / (( " + cmbAri8mosOdigon.Text + "/ 2) * " + tbApostsiPedilonOdigon_h.Text + " ) = " + F_y + " Nt\n";
                 HTMLtext += "<br />M<sub>x</sub>= ( 3 * F<sub>y</sub> * l<sub>k</sub> ) / 16 =( 3 * " + F_y + " * " + tbMikosLigismou.Text + " ) / 16 = " + M_xTasi + " Ntmm\n";
@@ -153,11 +154,11 @@ namespace HydraulicLiftsProgram.Forms
                 HTMLtext += "σ<sub>m</sub> = σ<sub>x</sub> + σ<sub>y</sub> = " + tbTashKampshsX.Text + " + " + tbTashKampshsY.Text + " = " + tbKamptikesTasis.Text + " MPa\n";
 
                 HTMLtext += "<br /><br /><LI>Τάση σε κάμψη και θλίψη<br /><br />\n";
-                HTMLtext += "σ = σ<sub>m</sub> + (F<sub>k</sub> * k<sub>3</sub> * M) / Α = " + tbKamptikesTasis.Text + " + ((" + tbSuntelestisK3.Text + " * " + tbDunamiM.Text + " ) / " + tbEpifaneiaDiatomisOdhgou.Text +
+                HTMLtext += "σ = σ<sub>m</sub> + (k<sub>3</sub> * M) / Α = " + tbKamptikesTasis.Text + " + ((" + tbSuntelestisK3.Text + " * " + tbDunamiM.Text + " ) / " + tbEpifaneiaDiatomisOdhgou.Text +
                         ") = " + tbTashKampshsKaiThlipsis.Text + " MPa\n";
 
                 HTMLtext += "<br /><br /><LI>Tάση στην αρμοκαλύπτρα<br /><br />\n";
-                HTMLtext += "σ<sub>F</sub> = ( 1,85 * F<sub>x</sub> ) / c<sup>2</sup> =  ( 1,85 * " + F_x + ") / " + tbc.Text + " = " + tbTasiArmokaliptras.Text + " MPa" +
+                HTMLtext += "σ<sub>F</sub> = ( 1,85 * F<sub>x</sub> ) / c<sup>2</sup> =  ( 1,85 * " + F_x + ") / " + tbc.Text + "<sup>2</sup> = " + tbTasiArmokaliptras.Text + " MPa" +
                     "</OL>\n";
                 HTMLtext += "<br /><br />Βέλη κάμψης <br /><OL TYPE=i START=i>\n";
                 HTMLtext += "<LI>Το βέλος κάμψης με επίπεδο αναφοράς το Υ – Υ  δίνεται από τη σχέση <br /> δ<sub>y</sub> = (0,7 * F<sub>y</sub> * l<sub>k</sub>" +
@@ -171,8 +172,7 @@ namespace HydraulicLiftsProgram.Forms
 
             // Fails when any result box is red. The flag is read from ForeColor, so the colour
             // helpers above must run before this point. In normal use the buckling boxes are
-            // hidden but their colour stays from the last safety-gear run, so a stale red there
-            // also fails this check.
+            // hidden and their colour was reset above, so the last safety-gear run does not count.
             if (tbTashKampshsX.ForeColor == Color.Red || tbTashKampshsY.ForeColor == Color.Red || tbTashLigismou.ForeColor == Color.Red || tbKamptikesTasis.ForeColor == Color.Red ||
                 tbTashKampshsKaiThlipsis.ForeColor == Color.Red || tbTasiLigismouKaiKampshs.ForeColor == Color.Red || tbTasiArmokaliptras.ForeColor == Color.Red ||
                 tbBelosKampsisYY.ForeColor == Color.Red || tbBelosKampsisXX.ForeColor == Color.Red)
@@ -325,8 +325,8 @@ namespace HydraulicLiftsProgram.Forms
 
                 #region Tasi Lygismou
                 HTMLtext += "<br /><br /><LI>Tάση λυγισμού <br /><br />\n";
-                HTMLtext += "F<sub>k</sub> = (k<sub>1</sub> * g<sub>n</sub>* (P * Q) / n = " + tbK1.Text + " * " + Gn + " * (" + tbMazaThalamou.Text + " * " + tbOnomastikoFortio.Text + " ) / " + cmbAri8mosOdigon.Text + " = " + Ns_ligismou + " Nt\n";
-                HTMLtext += "<br />σ<sub>k</sub> = ((F<sub>k</sub> * k<sub>3</sub> * M) * ω ) / Α =  ((" + Ns_ligismou + " * " + tbSuntelestisK3.Text + " * " + tbDunamiM.Text + ") * " + wmega + " ) / " +
+                HTMLtext += "F<sub>k</sub> = (k<sub>1</sub> * g<sub>n</sub>* (P + Q) / n = " + tbK1.Text + " * " + Gn + " * (" + tbMazaThalamou.Text + " + " + tbOnomastikoFortio.Text + " ) / " + cmbAri8mosOdigon.Text + " = " + Ns_ligismou + " Nt\n";
+                HTMLtext += "<br />σ<sub>k</sub> = ((F<sub>k</sub> + k<sub>3</sub> * M) * ω ) / Α =  ((" + Ns_ligismou + " + " + tbSuntelestisK3.Text + " * " + tbDunamiM.Text + ") * " + wmega + " ) / " +
                                 tbEpifaneiaDiatomisOdhgou.Text + " = " + tbTashLigismou.Text + " MPa\n";
                 #endregion
 
@@ -337,7 +337,7 @@ namespace HydraulicLiftsProgram.Forms
 
                 #region Tasi Kampshs Thlipsh
                 HTMLtext += "<br /><br /><LI>Τάση σε κάμψη και θλίψη<br /><br />\n";
-                HTMLtext += "σ = σ<sub>m</sub> + (F<sub>k</sub> * k<sub>3</sub> * M) / Α = " + tbKamptikesTasis.Text + " + ((" + Ns_ligismou + " * " + tbSuntelestisK3.Text + " * " + tbDunamiM.Text + " ) / " + tbEpifaneiaDiatomisOdhgou.Text +
+                HTMLtext += "σ = σ<sub>m</sub> + (F<sub>k</sub> + k<sub>3</sub> * M) / Α = " + tbKamptikesTasis.Text + " + ((" + Ns_ligismou + " + " + tbSuntelestisK3.Text + " * " + tbDunamiM.Text + " ) / " + tbEpifaneiaDiatomisOdhgou.Text +
                         ") = " + tbTashKampshsKaiThlipsis.Text + " MPa\n";
                 #endregion
 
@@ -348,7 +348,7 @@ namespace HydraulicLiftsProgram.Forms
 
                 #region Tasś Armokalyptras
                 HTMLtext += "<br /><br /><LI>Tάση στην αρμοκαλύπτρα<br /><br />\n";
-                HTMLtext += "σ<sub>F</sub> = ( 1,85 * F<sub>x</sub> ) / c<sup>2</sup> =  ( 1,85 * " + F_x + ") / " + tbc.Text + " = " + tbTasiArmokaliptras.Text + " MPa" +
+                HTMLtext += "σ<sub>F</sub> = ( 1,85 * F<sub>x</sub> ) / c<sup>2</sup> =  ( 1,85 * " + F_x + ") / " + tbc.Text + "<sup>2</sup> = " + tbTasiArmokaliptras.Text + " MPa" +
                     "</OL>\n";
                 #endregion
 

@@ -74,6 +74,7 @@ namespace HydraulicLiftsProgram.Forms
             lbMPaLigismouKaiKampsis.Visible = false;
             tbORIOTasiLigismouKaiKampshs.Visible = false;
             lbMikroteroLigismoKampshs.Visible = false;
+            tbTashLigismou.ForeColor = tbTasiLigismouKaiKampshs.ForeColor = SystemColors.ControlText;
             //σ=(1.85 * Fx) / (c^2)
             double ArmokaliptraTasi = Math.Round((1.85 * Fx) / Math.Pow(c, 2), 1);
             tbTasiArmokaliptras.Text = ArmokaliptraTasi.ToString();
@@ -104,8 +105,8 @@ namespace HydraulicLiftsProgram.Forms
                 HTMLtext += "<OL TYPE=i START=i>";
 
                 HTMLtext += "<br /><br /><LI>Tάση κάμψης ως πρός Χ<br /><br />\n";
-                HTMLtext += "F<sub>x</sub> =  (k<sub>1</sub> * g<sub>n</sub> * (Q * x<sub>Q</sub> + P * x<sub>p</sub>)) / (n*h) = ( " +
-                                 tbK1.Text + " * " + Gn + " * ( " +
+                HTMLtext += "F<sub>x</sub> =  (k<sub>2</sub> * g<sub>n</sub> * (Q * x<sub>Q</sub> + P * x<sub>p</sub>)) / (n*h) = ( " +
+                                 k2 + " * " + Gn + " * ( " +
                                  tbOnomastikoFortio.Text + " * " + tbThesiOnomastikouFortiou_xQ.Text + " + " +
                                 tbMazaThalamou.Text + " * " + tbTheshTisMazasThalamouXp.Text + " )) / ( " +
                                 cmbAri8mosOdigon.Text + " * " +
@@ -116,8 +117,8 @@ namespace HydraulicLiftsProgram.Forms
                 HTMLtext += "<br />σy = Μy / Wy =  " + Mx + " / " + Wy + " = " + tbTashKampshsX.Text + " MPa\n";
 
                 HTMLtext += "<br /><br /><LI>Tάση κάμψης ως πρός Y<br /><br />";
-                HTMLtext += "F<sub>y</sub> =  (k<sub>1</sub>*g<sub>n</sub>* (Q * y<sub>Q</sub> + P * y<sub>p</sub>)) / ((n/2)*h)) = ( " +
-                            tbK1.Text + " * " + Gn + " * ( " +
+                HTMLtext += "F<sub>y</sub> =  (k<sub>2</sub>*g<sub>n</sub>* (Q * y<sub>Q</sub> + P * y<sub>p</sub>)) / ((n/2)*h)) = ( " +
+                            k2 + " * " + Gn + " * ( " +
                             tbOnomastikoFortio.Text + " * " + tbThesiOnomastikouFortiou_yQ.Text + " + " +
                             tbMazaThalamou.Text + " * " + tbThesiTisMazasTouThalamouYp.Text + " )) / (( " +
                             cmbAri8mosOdigon.Text + "/ 2) * " +
@@ -134,13 +135,13 @@ namespace HydraulicLiftsProgram.Forms
                 HTMLtext += "σ<sub>m</sub> = σ<sub>x</sub> + σ<sub>y</sub> = " + tbTashKampshsX.Text +
                             " + " + tbTashKampshsY.Text + " = " + tbKamptikesTasis.Text + " MPa\n";
                 HTMLtext += "<br /><br /><LI>Τάση σε κάμψη και θλίψη<br /><br />\n";
-                HTMLtext += "σ = σ<sub>m</sub> + (F<sub>k</sub> * k<sub>3</sub> * M) / Α = " + tbKamptikesTasis.Text + " + ((" +
+                HTMLtext += "σ = σ<sub>m</sub> + (k<sub>3</sub> * M) / Α = " + tbKamptikesTasis.Text + " + ((" +
                 tbSuntelestisK3.Text + " * " + tbDunamiM.Text + " ) / " +
                 tbEpifaneiaDiatomisOdhgou.Text + ") = " + tbTashKampshsKaiThlipsis.Text + " MPa\n";
 
                 HTMLtext += "<br /><br /><LI>Tάση στην αρμοκαλύπτρα<br /><br />\n";
                 HTMLtext += "σ<sub>F</sub> = ( 1,85 * F<sub>x</sub> ) / c<sup>2</sup> =  ( 1,85 * " +
-                            Fx + ") / " + tbc.Text + " = " + tbTasiArmokaliptras.Text + " MPa</OL>\n";
+                            Fx + ") / " + tbc.Text + "<sup>2</sup> = " + tbTasiArmokaliptras.Text + " MPa</OL>\n";
 
                 HTMLtext += "<br /><br />Βέλη κάμψης <br /><OL TYPE=i START=i>\n";
                 HTMLtext += "<LI>Το βέλος κάμψης με επίπεδο αναφοράς το Υ – Υ  δίνεται από τη σχέση <br />" +
@@ -158,9 +159,8 @@ namespace HydraulicLiftsProgram.Forms
 
             #endregion
             // The verdict is read back from the textbox colours set above, not from the numbers
-            // themselves. Buckling and buckling-with-bending boxes are hidden in this case, so
-            // their ForeColor still holds whatever an earlier check left, and that can turn the
-            // result false here.
+            // themselves. Buckling and buckling-with-bending boxes are hidden in this case, and
+            // their colour was reset above, so an earlier check cannot turn the result false here.
             if ((tbTashKampshsX.ForeColor == Color.Red) ||
                 (tbTashKampshsY.ForeColor == Color.Red) ||
                 (tbTashLigismou.ForeColor == Color.Red) ||
@@ -239,13 +239,12 @@ namespace HydraulicLiftsProgram.Forms
             lbMPaLigismouKaiKampsis.Visible = false;
             tbORIOTasiLigismouKaiKampshs.Visible = false;
             lbMikroteroLigismoKampshs.Visible = false;
+            tbTashLigismou.ForeColor = tbTasiLigismouKaiKampshs.ForeColor = SystemColors.ControlText;
 
             
             double ArmokaliptraTasi = Math.Round((1.85 * Fx) / Math.Pow(c, 2), 1);
             tbTasiArmokaliptras.Text = ArmokaliptraTasi.ToString();
-            // In this case the fishplate stress is checked against ArpagiTasi instead of the
-            // normal-use limit used for the other stresses here.
-            ChangeColourInTextboxArmokaluptraTasis(tbTasiArmokaliptras, ArpagiTasi);
+            ChangeColourInTextboxArmokaluptraTasis(tbTasiArmokaliptras, XrisiTasi);
 
             double BelosKampsisYYofDriver = Math.Round((0.7 * Fy * Math.Pow(lk, 3)) / (48 * MetroElastikothtas * Ix), 3);
             tbBelosKampsisYY.Text = BelosKampsisYYofDriver.ToString();
@@ -306,7 +305,7 @@ namespace HydraulicLiftsProgram.Forms
 
                 HTMLtext += "<br /><br /><LI>Tάση στην αρμοκαλύπτρα<br /><br />\n";
                 HTMLtext += "σ<sub>F</sub> = ( 1,85 * F<sub>x</sub> ) / c<sup>2</sup> =  ( 1,85 * " +
-                            Fx + ") / " + tbc.Text + " = " + tbTasiArmokaliptras.Text + " MPa</OL>\n";
+                            Fx + ") / " + tbc.Text + "<sup>2</sup> = " + tbTasiArmokaliptras.Text + " MPa</OL>\n";
 
                 HTMLtext += "<br /><br />Βέλη κάμψης <br /><OL TYPE=i START=i>\n";
                 HTMLtext += "<LI>Το βέλος κάμψης με επίπεδο αναφοράς το Υ – Υ  δίνεται από τη σχέση <br />" +
@@ -327,8 +326,8 @@ namespace HydraulicLiftsProgram.Forms
 
             }
             #endregion
-            // As in the 3/4-load check, the hidden buckling boxes keep the colour from an earlier
-            // pass and still count towards the verdict.
+            // As in the 3/4-load check, the hidden buckling boxes were reset above and do not
+            // count towards the verdict.
             if ((tbTashKampshsX.ForeColor == Color.Red) ||
                 (tbTashKampshsY.ForeColor == Color.Red) ||
                 (tbTashLigismou.ForeColor == Color.Red) ||
@@ -390,7 +389,7 @@ namespace HydraulicLiftsProgram.Forms
                 DataTable Odhgoi = DataDrivers.SQLReturnDataTable(DataDrivers, "Drivers");
 
                 // A SelectedIndex of -1, meaning nothing is selected, makes Rows[i] throw. The
-                // catch below only logs it, so the earlier field values stay in use.
+                // catch below logs it and passes it on, so no check runs on earlier field values.
                 int i = cmbEpilogiOdhgon.SelectedIndex;
                 driver = Odhgoi.Rows[i]["Driver"].ToString();
                 yc = double.Parse(tbThesiTouThalamouYc.Text);
@@ -415,14 +414,16 @@ namespace HydraulicLiftsProgram.Forms
             catch (Exception em)
             {
                 Console.WriteLine(em.Message);
+                throw;
             }
         }
         private void ElegxosOdhgou()
         {
-            // The verdict rests only on the two safety-gear cases. The normal-use and loading
-            // checks are run afterwards just to refresh the textboxes and the report, and their
-            // return values are discarded.
-            if ((SuskeuhArpaghsKATA_X() == false) || (SuskeuhArpaghsKATA_Y() == false))
+            // The verdict rests on the two safety-gear cases, the two normal-use cases and the
+            // loading case. All of them are run again afterwards to refresh the textboxes and the
+            // report.
+            if ((SuskeuhArpaghsKATA_X() == false) || (SuskeuhArpaghsKATA_Y() == false) ||
+                (KanonikhXrhshKATA_X() == false) || (KanonikhXrhshKATA_Y() == false) || (KanonikiXrisi() == false))
             {
                 tbAntoxhOdhgou.Text = "Δεν αντέχουν οι οδηγοί : " + driver;
                 tbAntoxhOdhgou.BackColor = Color.Red;

@@ -122,12 +122,14 @@ namespace HydraulicLiftsProgram.Forms
         /// fills every result box and the HTML report from that row. Any exception (an empty or
         /// non-numeric length box, a bad catalogue value) lands in the catch. There the user is
         /// asked to enter the two lengths, and TyposEmbolou on the central form is left untouched.
-        /// If no row qualifies, the boxes keep the previous run's values and HTMLtext stays empty.
+        /// If no row qualifies, the boxes keep the previous run's values, while the ram label and
+        /// HTMLtext stay empty.
         /// </summary>
         internal void YpologismosEmbolouKulindrou()
         {
-            // Cleared first, so a failed or unmatched run never leaves an older report behind.
+            // Cleared first, so a failed or unmatched run never leaves an older ram or report behind.
             HTMLtext = "";
+            EmboloEgkatastashs = "";
             try
             {
                 // The table is reloaded on each run, so catalogue edits take effect without
@@ -310,7 +312,7 @@ namespace HydraulicLiftsProgram.Forms
 	                    HTMLtext += "<br />Αριθμός εμβόλων Ne : " + _ArithmosEmbolwn;
 	                    
 	                    HTMLtext += "\n<h3>Υπολογίσμος μήκους λυγισμού εμβόλου</h3>\n";
-	                    HTMLtext += "<li>L<sub>k</sub>= (L/2) + L<sub>1</sub> + L<sub>2</sub> = (" + _diadromh + " / 2 ) + " + MhkosYperdiadromwn + " + " + MhkosKataskefhs + " = " + tbMhkosLugismouTouEmbolou.Text + " mm\n";
+	                    HTMLtext += "<li>L<sub>k</sub>= (L/" + LogosAnartisis + ") + L<sub>1</sub> + L<sub>2</sub> = (" + _diadromh + " / " + LogosAnartisis + " ) + " + MhkosYperdiadromwn + " + " + MhkosKataskefhs + " = " + tbMhkosLugismouTouEmbolou.Text + " mm\n";
 	                    HTMLtext += "<br /><br />H διαδρομή του θαλάμου L : " + _diadromh + " mm\n";
 	                    HTMLtext += "<br />Το μήκος υπερδιαδρομών είναι L<sub>1</sub> : " + MhkosYperdiadromwn + " mm\n";
 	                    HTMLtext += "<br />H Κατασκευαστική διάσταση είναι L<sub>2</sub> :" + MhkosKataskefhs + " mm\n";
@@ -330,7 +332,7 @@ namespace HydraulicLiftsProgram.Forms
 	                    HTMLtext += "<h3 >Υπολογισμός κρίσιμου φορτίου λυγισμού</h3>\n";
 	                    HTMLtext += "<li>Για " + se1 + " => " + lamda + se2 + " το κρίσιμο φορτίο λυγισμού δίνεται από την σχεση : F<sub>sεπ</sub> = ( π<sup>2</sup> * Ε * j<sub>r</sub> ) / (L<sub>k</sub><sup>2</sup> * 2) = ( π<sup>2</sup> * 210000 * " + tbRophAdraneiasEmbolou.Text + " ) / ( " + tbMhkosLugismouTouEmbolou.Text + "<sup>2</sup> * 2) = " + tbKrisimoFortioLugismou.Text + " Nt\n";
 	                    HTMLtext += "<br /> F<sub>s</sub> < F<sub>sεπ</sub> => " + tbPragmatikhDunamhLugismouEmbolou.Text + " < " + tbKrisimoFortioLugismou.Text + " Nt\n";
-	                    HTMLtext += "<br /><br />Ροπή αδράνειας εμβόλου jr : " + tbRophAdraneiasEmbolou.Text + " mm<sup>4</sup>\n";
+	                    HTMLtext += "<br /><br />Ροπή αδράνειας εμβόλου jr : " + tbRophAdraneiasEmbolou.Text + " cm<sup>4</sup>\n";
 	                    HTMLtext += "<br /><br />Μέτρο ελαστικότητας χάλυβα Ε : 210000 Nt/mm<sup>2</sup>\n";
 	                    HTMLtext += "<br />Συντελεστής ασφαλείας σε λυγισμό : 2\n";
 	                    
@@ -375,8 +377,8 @@ namespace HydraulicLiftsProgram.Forms
                             break;
                         }
                 }
-                // Runs only when no exception occurred. It passes the last chosen label, which may
-                // be from an earlier run if no row matched this time.
+                // Runs only when no exception occurred. It passes the chosen label, which is empty
+                // if no row matched this time.
                 cntrl.TyposEmbolou = EmboloEgkatastashs;
             }
             catch

@@ -98,7 +98,8 @@ namespace HydraulicLiftsProgram.Forms
             #endregion
 
             #region Accept only numeric values
-            char key = (char)e.KeyCode;
+            // Keypad digits are taken as the digit keys, since NumPad0..NumPad9 cast to '`' and 'a'..'i'.
+            char key = (char)(e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9 ? e.KeyCode - Keys.NumPad0 + Keys.D0 : e.KeyCode);
 
             // To reject entered signs, check the event argument's Alt, Control and Shift property
             bool hasSign = e.Control || e.Alt || e.Shift;

@@ -51,8 +51,8 @@ namespace HydraulicLiftsProgram.Forms
 
         /// <summary>
         /// Any exception from the calculation ends up here, including a failed parse of the rope
-        /// count or a row index past the end of a table. All of them show the same "pick a rope
-        /// count" message.
+        /// count, a count for which no rope or pulley fits, or a row index past the end of a
+        /// table. All of them show the same "pick a rope count" message.
         /// </summary>
         private void cmbAri8mosSurmatosxoinwn_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -96,6 +96,8 @@ namespace HydraulicLiftsProgram.Forms
         private void YpologismoiSurmatTroxalias()
         {
             double W;
+            // Cleared first, so a run that finds no rope or no pulley hands on no earlier result.
+            HTMLtext = SurmatosxoinaKentrikh = TroxaliaKentrikh = "";
             DataTable dtblSurmatosxoinwn = dedomena.SQLReturnDataTable(dedomena, "WireRopeTable");
             int SelectedIndex = this.cmbDiametrosSurmatosxoinwn.SelectedIndex;
             // The combo holds 4, 6, 8 and 10, but its text is parsed, so typed text is parsed too.
@@ -135,9 +137,11 @@ namespace HydraulicLiftsProgram.Forms
                     break;
                 }
             }
+            // No rope row reaches the safety factor with this rope count.
+            if (id > 18)
+                throw new InvalidOperationException();
 
-            // The diameter is read back from the combo text set when a rope matched. If no row
-            // matched, the text left from before is used.
+            // The diameter is read back from the combo text set when a rope matched.
             double diametrosSurmatos = double.Parse(cmbDiametrosSurmatosxoinwn.Text);
             DataTable dtblTroxalia = dedomena.SQLReturnDataTable(dedomena, "troxalia");
 
@@ -198,8 +202,9 @@ namespace HydraulicLiftsProgram.Forms
                     }
                     else if (s >= 108)
                     {
-                        // At 108 or more, both stress boxes show "n" and the material box keeps
-                        // whatever it held before. The summary and report then use that old text.
+                        // At 108 or more no material class takes the stress, so the stress boxes
+                        // and the material box show "n", and so do the summary and report.
+                        tbYlikoAksonaTroxalias.Text = "n";
                         tbKamptikhTashAksonaTroxalias_ApoYliko.Text = "n";
                         tbKamptikhTashAksonaTroxalias_s.Text = "n";
                     }
@@ -211,6 +216,9 @@ namespace HydraulicLiftsProgram.Forms
                     break;
                 }
             }
+            // No pulley row takes a rope this thick.
+            if (id_Troxalia > 4)
+                throw new InvalidOperationException();
 
             // The report is rebuilt from scratch on each run. It reads most values from the text
             // boxes, so it shows the rounded displayed figures.
@@ -219,8 +227,8 @@ namespace HydraulicLiftsProgram.Forms
             HTMLtext += htmlFunctions.PrepareHeading("Υπολογισμός συρματόσχοινων και τροχαλίας",1, "TROXALIA", true);
 
             HTMLtext += "<ul>\n";
-            // The "> 12" is fixed text and is printed whatever the computed factor is.
-            HTMLtext +="<p><h3> Συντελεστή ασφαλείας των συρματόσχοινων ασφαλείας : </h3><br /><li>v = ( n<sub>σ</sub> * F<sub>rmin</sub>) / (Q + P) = ("+cmbAri8mosSurmatosxoinwn.Text+"*"+tbOnomastikhAntoxhSurmatos.Text+") / ("+_onomastikofortio+"+"+_mazaplaisiou+") = "+tbSuntelesthsAsfaleiasSurmatosxoinwn.Text+" > 12\n";
+            // The report is reached only when a rope reached the safety factor 12.
+            HTMLtext +="<p><h3> Συντελεστή ασφαλείας των συρματόσχοινων ασφαλείας : </h3><br /><li>v = ( n<sub>σ</sub> * F<sub>rmin</sub>) / (Q + P) = ("+cmbAri8mosSurmatosxoinwn.Text+"*"+tbOnomastikhAntoxhSurmatos.Text+") / ("+_onomastikofortio+"+"+_mazaplaisiou+") = "+tbSuntelesthsAsfaleiasSurmatosxoinwn.Text+" >= 12\n";
 
             HTMLtext += "\n<br />Αριθμός συρματοσχοίνων : n<sub>σ</sub> = " + cmbAri8mosSurmatosxoinwn.Text;
             HTMLtext += "\n<br />Ονομαστική αντοχή σύρματος : F<sub>rmin</sub> = " + tbOnomastikhAntoxhSurmatos.Text;
@@ -240,11 +248,11 @@ namespace HydraulicLiftsProgram.Forms
             HTMLtext += "<br /><br />Βάρος κάθε μαντεμίου της τροχαλίας P<sub>μτ</sub> = " + tbBarosKa8eMantemiouThsTroxalias.Text + " Kp\n";
 
             HTMLtext += "<br /><br /><h3>Ροπή αντίστασης άξονα : </h3><br /><li>W = (π * d<sub>r</sub><sup>3</sup> )/32 = (π * " + tbDiametrosAksona.Text + "<sup>3</sup> ) / 32 = " + tbRophAntistashsAksona.Text + " mm<sup>3</sup>\n";
-            HTMLtext += "<br /<br />Διάμετρος άξονα τροχαλίας : d<sub>r</sub> = " + tbDiametrosAksona.Text + " mm\n";
+            HTMLtext += "<br /><br />Διάμετρος άξονα τροχαλίας : d<sub>r</sub> = " + tbDiametrosAksona.Text + " mm\n";
 
             HTMLtext += "<br /><br /><h3>Καμπτική τάση στον άξονα της τροχαλίας </h3><br /><li> σ = (P<sub>G</sub> * C) / W =  (" + tbFortioKataponhshsTroxalias.Text + " * " + tbMoxlobraxionasKataponhshsAksona.Text + ") / " + tbRophAntistashsAksona.Text + " =  "
                             + tbKamptikhTashAksonaTroxalias_s.Text + " < " + tbKamptikhTashAksonaTroxalias_ApoYliko.Text + " MPa</p>\n";
-            HTMLtext += "<br /<br />Μοχλοβραχίονας καταπόνησης άξονα C =" + tbMoxlobraxionasKataponhshsAksona.Text + " mm\n";
+            HTMLtext += "<br /><br />Μοχλοβραχίονας καταπόνησης άξονα C =" + tbMoxlobraxionasKataponhshsAksona.Text + " mm\n";
             
             HTMLtext +="</ul>";  
 

@@ -135,6 +135,7 @@ namespace HydraulicLiftsProgram.Forms
             this.tbMegistoFortio.BackColor = System.Drawing.SystemColors.ControlLight;
             this.tbMegistoFortio.Location = new System.Drawing.Point(255, 74);
             this.tbMegistoFortio.Name = "tbMegistoFortio";
+            this.tbMegistoFortio.ReadOnly = true;
             this.tbMegistoFortio.Size = new System.Drawing.Size(45, 20);
             this.tbMegistoFortio.TabIndex = 4;
             // 
